@@ -58,6 +58,7 @@ public static class ServiceCallContextFactory
   public static ServiceCallContext BuildForLocalCall(string requestName, string requestUri, string anonymousUserId = "", bool authenticated = false, string userName = "") => new ServiceCallContext {
     SourceOperationId = string.Empty,
     RequestName = $"{requestName} " + requestUri,
+    Method = requestName,
     Uri = requestUri,
     ClientId = ID.NewSequentialGuid().ToGuidString(),
     ClientIp = HostServer.IP,
