@@ -26,9 +26,7 @@ namespace NORSAREL.Foundation.Utilities
             } while (Interlocked.CompareExchange(ref s_lastTicks, ticks, last) != last);
 
             var random = new byte[8];
-            lock (s_random) {
-                s_random.GetBytes(random);
-            }
+            s_random.GetBytes(random);
             return new Guid((int)(ticks >> 32), (short)(ticks >> 16), (short)ticks, random);
         }
 

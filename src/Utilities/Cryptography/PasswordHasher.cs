@@ -38,10 +38,7 @@ namespace NORSAREL.Foundation.Utilities.Cryptography
         public string HashPassword(string password)
         {
             var salt = new byte[SaltLength];
-            lock (s_random)
-            {
-                s_random.GetBytes(salt);
-            }
+            s_random.GetBytes(salt);
 
             byte[] hash;
             if (_compatibilityMode == PasswordHasherCompatibilityMode.IdentityV2)
