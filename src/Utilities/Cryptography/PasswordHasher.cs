@@ -40,24 +40,19 @@ namespace NORSAREL.Foundation.Utilities.Cryptography
             var salt = new byte[SaltLength];
             s_random.GetBytes(salt);
 
-            byte[] hash;
-            if (_compatibilityMode == PasswordHasherCompatibilityMode.IdentityV2)
+            var v2 = _compatibilityMode == PasswordHasherCompatibilityMode.IdentityV2;
+            var headerLength = v2 ? 1 : V3HeaderLength;
+            var hash = new byte[headerLength + SaltLength + SubkeyLength];
+            hash[0] = v2 ? V2FormatMarker : V3FormatMarker;
+            if (!v2)
             {
-                hash = new byte[1 + SaltLength + SubkeyLength];
-                hash[0] = V2FormatMarker;
-                Buffer.BlockCopy(salt, 0, hash, 1, SaltLength);
-                Buffer.BlockCopy(KeyDerivation.Pbkdf2(password, salt, KeyDerivationPrf.HMACSHA1, V2IterationCount, SubkeyLength), 0, hash, 1 + SaltLength, SubkeyLength);
-            }
-            else
-            {
-                hash = new byte[V3HeaderLength + SaltLength + SubkeyLength];
-                hash[0] = V3FormatMarker;
                 WriteUInt32(hash, 1, (uint)V3Prf);
                 WriteUInt32(hash, 5, V3IterationCount);
                 WriteUInt32(hash, 9, SaltLength);
-                Buffer.BlockCopy(salt, 0, hash, V3HeaderLength, SaltLength);
-                Buffer.BlockCopy(KeyDerivation.Pbkdf2(password, salt, V3Prf, V3IterationCount, SubkeyLength), 0, hash, V3HeaderLength + SaltLength, SubkeyLength);
             }
+            var subkey = KeyDerivation.Pbkdf2(password, salt, v2 ? KeyDerivationPrf.HMACSHA1 : V3Prf, v2 ? V2IterationCount : V3IterationCount, SubkeyLength);
+            Buffer.BlockCopy(salt, 0, hash, headerLength, SaltLength);
+            Buffer.BlockCopy(subkey, 0, hash, headerLength + SaltLength, SubkeyLength);
             return Convert.ToBase64String(hash);
         }
 
@@ -101,11 +96,7 @@ namespace NORSAREL.Foundation.Utilities.Cryptography
                 return false;
             }
 
-            var salt = new byte[SaltLength];
-            Buffer.BlockCopy(decoded, 1, salt, 0, SaltLength);
-            var expected = new byte[SubkeyLength];
-            Buffer.BlockCopy(decoded, 1 + SaltLength, expected, 0, SubkeyLength);
-            return FixedTimeEquals(KeyDerivation.Pbkdf2(password, salt, KeyDerivationPrf.HMACSHA1, V2IterationCount, SubkeyLength), expected);
+            return VerifySubkey(decoded, password, 1, SaltLength, KeyDerivationPrf.HMACSHA1, V2IterationCount);
         }
 
         private static bool VerifyV3(byte[] decoded, string password)
@@ -124,11 +115,20 @@ namespace NORSAREL.Foundation.Utilities.Cryptography
                 return false;
             }
 
+            return VerifySubkey(decoded, password, V3HeaderLength, saltLength, prf, iterationCount);
+        }
+
+        /// <summary>
+        /// Derives a subkey from the salt that starts at saltOffset and compares it with the rest
+        /// of the decoded hash.
+        /// </summary>
+        private static bool VerifySubkey(byte[] decoded, string password, int saltOffset, int saltLength, KeyDerivationPrf prf, int iterationCount)
+        {
             var salt = new byte[saltLength];
-            Buffer.BlockCopy(decoded, V3HeaderLength, salt, 0, saltLength);
-            var expected = new byte[subkeyLength];
-            Buffer.BlockCopy(decoded, V3HeaderLength + saltLength, expected, 0, subkeyLength);
-            return FixedTimeEquals(KeyDerivation.Pbkdf2(password, salt, prf, iterationCount, subkeyLength), expected);
+            Buffer.BlockCopy(decoded, saltOffset, salt, 0, saltLength);
+            var expected = new byte[decoded.Length - saltOffset - saltLength];
+            Buffer.BlockCopy(decoded, saltOffset + saltLength, expected, 0, expected.Length);
+            return FixedTimeEquals(KeyDerivation.Pbkdf2(password, salt, prf, iterationCount, expected.Length), expected);
         }
 
         /// <summary>
