@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Threading;
+using NORSAREL.Foundation.Sys;
 
 namespace NORSAREL.Foundation.Utilities
 {
@@ -33,6 +34,6 @@ namespace NORSAREL.Foundation.Utilities
         /// <summary>
         /// The first 16 hex digits of a new Guid.
         /// </summary>
-        public static string GuidShortCode() => Guid.NewGuid().ToString("N").Substring(0, 16);
+        public static string GuidShortCode() => Guid.NewGuid().ToGuidString().Substring(0, 16);
     }
 }
