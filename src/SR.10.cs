@@ -1,5 +1,3 @@
-using System.Resources;
-
 namespace NORSAREL.Foundation
 {
     public static partial class SR

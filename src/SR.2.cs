@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace NORSAREL.Foundation
 {
     public static partial class SR

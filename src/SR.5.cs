@@ -1,6 +1,3 @@
-using System.Resources;
-using System.Diagnostics.CodeAnalysis;
-
 namespace NORSAREL.Foundation
 {
     public static partial class SR

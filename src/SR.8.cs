@@ -1,7 +1,5 @@
 namespace NORSAREL.Foundation
 {
-    using System.Resources;
-
     //
     // This class contains the helper methods to get the string value of the given resource ID
     //

@@ -1,7 +1,5 @@
 namespace NORSAREL.Foundation
 {
-    using System.Resources;
-
     public static partial class SR
     {
         /// <summary>

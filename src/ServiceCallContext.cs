@@ -1,7 +1,5 @@
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using NORSAREL.Foundation.Sys;
-using NORSAREL.Foundation.Sys.Collections.Generic;
 using NORSAREL.Foundation.Utilities;
 
 namespace NORSAREL.Foundation {

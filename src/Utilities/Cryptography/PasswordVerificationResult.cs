@@ -1,8 +1,3 @@
-using Microsoft.AspNetCore.Cryptography.KeyDerivation;
-using Microsoft.Extensions.Options;
-using Newtonsoft.Json;
-using System.Security.Cryptography;
-
 namespace NORSAREL.Foundation.Utilities.Cryptography
 {
     /// <summary>
