@@ -55,7 +55,7 @@ public static class ServiceCallContextFactory
   /// </summary>
   public static ServiceCallContext BuildForLocalCall(string requestName, string requestUri, string anonymousUserId = "", bool authenticated = false, string userName = "") => new ServiceCallContext {
     SourceOperationId = string.Empty,
-    RequestName = $"{requestName} " + requestUri,
+    RequestName = $"{requestName} {requestUri}",
     Method = requestName,
     Uri = requestUri,
     ClientId = ID.NewSequentialGuid().ToGuidString(),

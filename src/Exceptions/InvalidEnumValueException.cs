@@ -47,6 +47,6 @@ namespace NORSAREL.Foundation.Exceptions
         /// The message text is always treated as a format template, for custom messages too: the
         /// first placeholder receives InitValue and the second receives the full name of EnumType.
         /// </summary>
-        public override string Message => base.Message.FormatWithValues(new object[] { InitValue, EnumType.FullName });
+        public override string Message => base.Message.FormatWithValues(InitValue, EnumType.FullName);
     }
 }
